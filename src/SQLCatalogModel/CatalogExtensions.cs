@@ -1,7 +1,7 @@
 namespace MDSModelImport.SQLCatalogModel
 {
     using System.Collections.Generic;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.EntityClient;
     using System.Data.SqlClient;
     using System.Linq;
     using System.Text;

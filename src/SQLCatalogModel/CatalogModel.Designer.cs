@@ -9,10 +9,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Parameter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Parameter")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Parameter : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Parameter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -57,7 +57,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ObjectId
         {
@@ -70,7 +70,7 @@ namespace MDSModelImport.SQLCatalogModel
                 if (_ObjectId != value)
                 {
                     this.ReportPropertyChanging("ObjectId");
-                    _ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ObjectId");
                 }
             }
@@ -80,7 +80,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -91,7 +91,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -100,7 +100,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ParameterId
         {
@@ -113,7 +113,7 @@ namespace MDSModelImport.SQLCatalogModel
                 if (_ParameterId != value)
                 {
                     this.ReportPropertyChanging("ParameterId");
-                    _ParameterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ParameterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ParameterId");
                 }
             }
@@ -123,7 +123,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte SystemTypeId
         {
@@ -134,7 +134,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("SystemTypeId");
-                _SystemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SystemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SystemTypeId");
             }
         }
@@ -143,7 +143,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserTypeId
         {
@@ -154,7 +154,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("UserTypeId");
-                _UserTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserTypeId");
             }
         }
@@ -163,7 +163,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 MaxLength
         {
@@ -174,7 +174,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("MaxLength");
-                _MaxLength = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxLength = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaxLength");
             }
         }
@@ -183,7 +183,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Precision
         {
@@ -194,7 +194,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Precision");
-                _Precision = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Precision = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Precision");
             }
         }
@@ -203,7 +203,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Scale
         {
@@ -214,7 +214,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Scale");
-                _Scale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Scale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Scale");
             }
         }
@@ -223,7 +223,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsOutput
         {
@@ -234,7 +234,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsOutput");
-                _IsOutput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOutput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsOutput");
             }
         }
@@ -243,7 +243,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCursorRef
         {
@@ -254,7 +254,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsCursorRef");
-                _IsCursorRef = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsCursorRef = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsCursorRef");
             }
         }
@@ -263,7 +263,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean HasDefaultValue
         {
@@ -274,7 +274,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("HasDefaultValue");
-                _HasDefaultValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasDefaultValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HasDefaultValue");
             }
         }
@@ -283,7 +283,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsXmlDocument
         {
@@ -294,7 +294,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsXmlDocument");
-                _IsXmlDocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsXmlDocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsXmlDocument");
             }
         }
@@ -303,7 +303,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 XmlCollectionId
         {
@@ -314,7 +314,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("XmlCollectionId");
-                _XmlCollectionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _XmlCollectionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("XmlCollectionId");
             }
         }
@@ -323,7 +323,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsReadonly
         {
@@ -334,7 +334,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsReadonly");
-                _IsReadonly = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsReadonly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsReadonly");
             }
         }
@@ -349,17 +349,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleParameter", "SqlModule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleParameter", "SqlModule")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public SqlModule SqlModule
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule").Value = value;
             }
         }
         /// <summary>
@@ -367,17 +367,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SqlModule> SqlModuleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SqlModule> SqlModuleReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SqlModule>("CatalogModel.SqlModuleParameter", "SqlModule", value);
                 }
             }
         }
@@ -387,17 +387,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TypeParameter", "Type")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TypeParameter", "Type")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Type Type
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type").Value = value;
             }
         }
         /// <summary>
@@ -405,17 +405,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Type> TypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Type> TypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Type>("CatalogModel.TypeParameter", "Type");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Type>("CatalogModel.TypeParameter", "Type", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Type>("CatalogModel.TypeParameter", "Type", value);
                 }
             }
         }
@@ -426,10 +426,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Schema")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Schema")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Schema : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Schema : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -452,7 +452,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -463,7 +463,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -472,7 +472,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SchemaId
         {
@@ -485,7 +485,7 @@ namespace MDSModelImport.SQLCatalogModel
                 if (_SchemaId != value)
                 {
                     this.ReportPropertyChanging("SchemaId");
-                    _SchemaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SchemaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SchemaId");
                 }
             }
@@ -495,7 +495,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PrincipalId
         {
@@ -506,7 +506,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("PrincipalId");
-                _PrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PrincipalId");
             }
         }
@@ -521,19 +521,19 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SchemaObject", "Object")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SchemaObject", "Object")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Object> Objects
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Object> Objects
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Object>("CatalogModel.SchemaObject", "Object");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Object>("CatalogModel.SchemaObject", "Object");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Object>("CatalogModel.SchemaObject", "Object", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Object>("CatalogModel.SchemaObject", "Object", value);
                 }
             }
         }
@@ -543,17 +543,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "DatabasePrincipalSchema", "DatabasePrincipal")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "DatabasePrincipalSchema", "DatabasePrincipal")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public DatabasePrincipal Owner
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal").Value = value;
             }
         }
         /// <summary>
@@ -561,17 +561,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DatabasePrincipal> OwnerReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DatabasePrincipal> OwnerReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.DatabasePrincipalSchema", "DatabasePrincipal", value);
                 }
             }
         }
@@ -582,10 +582,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="SqlModule")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="SqlModule")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class SqlModule : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SqlModule : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -606,7 +606,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ObjectId
         {
@@ -619,7 +619,7 @@ namespace MDSModelImport.SQLCatalogModel
                 if (_ObjectId != value)
                 {
                     this.ReportPropertyChanging("ObjectId");
-                    _ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ObjectId");
                 }
             }
@@ -629,7 +629,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Definition
         {
@@ -640,7 +640,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Definition");
-                _Definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Definition");
             }
         }
@@ -649,7 +649,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> UsesAnsiNulls
         {
@@ -660,7 +660,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("UsesAnsiNulls");
-                _UsesAnsiNulls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UsesAnsiNulls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UsesAnsiNulls");
             }
         }
@@ -669,7 +669,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> UsesQuotedIdentifier
         {
@@ -680,7 +680,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("UsesQuotedIdentifier");
-                _UsesQuotedIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UsesQuotedIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UsesQuotedIdentifier");
             }
         }
@@ -689,7 +689,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsSchemaBound
         {
@@ -700,7 +700,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsSchemaBound");
-                _IsSchemaBound = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSchemaBound = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsSchemaBound");
             }
         }
@@ -709,7 +709,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> UsesDatabaseCollation
         {
@@ -720,7 +720,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("UsesDatabaseCollation");
-                _UsesDatabaseCollation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UsesDatabaseCollation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UsesDatabaseCollation");
             }
         }
@@ -729,7 +729,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsRecompiled
         {
@@ -740,7 +740,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsRecompiled");
-                _IsRecompiled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsRecompiled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsRecompiled");
             }
         }
@@ -749,7 +749,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> NullOnNullInput
         {
@@ -760,7 +760,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("NullOnNullInput");
-                _NullOnNullInput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NullOnNullInput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NullOnNullInput");
             }
         }
@@ -769,7 +769,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ExecuteAsPrincipalId
         {
@@ -780,7 +780,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("ExecuteAsPrincipalId");
-                _ExecuteAsPrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExecuteAsPrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExecuteAsPrincipalId");
             }
         }
@@ -795,19 +795,19 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleParameter", "Parameter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleParameter", "Parameter")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Parameter> Parameters
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Parameter> Parameters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Parameter>("CatalogModel.SqlModuleParameter", "Parameter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Parameter>("CatalogModel.SqlModuleParameter", "Parameter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Parameter>("CatalogModel.SqlModuleParameter", "Parameter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Parameter>("CatalogModel.SqlModuleParameter", "Parameter", value);
                 }
             }
         }
@@ -817,17 +817,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ObjectSqlModule", "Object")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ObjectSqlModule", "Object")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Object Object
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object").Value = value;
             }
         }
         /// <summary>
@@ -835,17 +835,17 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Object> ObjectReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Object> ObjectReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Object>("CatalogModel.ObjectSqlModule", "Object", value);
                 }
             }
         }

@@ -1,10 +1,10 @@
 namespace MDSModelImport.SQLCatalogModel {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Metadata.Edm;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     using System.Reflection;
     using System.Runtime.Serialization;
@@ -481,7 +481,7 @@ namespace MDSModelImport.SQLCatalogModel {
         {
             get
             {
-                return (System.Data.SqlClient.SqlConnection)((System.Data.EntityClient.EntityConnection)(this.Connection)).StoreConnection;
+                return (System.Data.SqlClient.SqlConnection)((System.Data.Entity.Core.EntityClient.EntityConnection)(this.Connection)).StoreConnection;
             }
         }
         /// <summary>

@@ -1,8 +1,8 @@
 namespace MDSModelImport.SQLCatalogModel
 {
     using MDSModelImport.Microsoft.MasterDataServices;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
     using System.Data.SqlClient;
 
     public static class DataContextExtensions

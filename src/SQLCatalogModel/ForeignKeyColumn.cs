@@ -5,10 +5,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="ForeignKeyColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="ForeignKeyColumn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ForeignKeyColumn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ForeignKeyColumn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -45,7 +45,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ConstraintObjectId
         {
@@ -69,7 +69,7 @@ namespace MDSModelImport.SQLCatalogModel
                     // tracker can capture the original value, and ReportPropertyChanged must
                     // follow the write; swapping either call breaks modified-state detection.
                     ReportPropertyChanging("ConstraintObjectId");
-                    _ConstraintObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConstraintObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConstraintObjectId");
                     OnConstraintObjectIdChanged();
                 }
@@ -82,7 +82,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ConstraintColumnId
         {
@@ -98,7 +98,7 @@ namespace MDSModelImport.SQLCatalogModel
                 {
                     OnConstraintColumnIdChanging(value);
                     ReportPropertyChanging("ConstraintColumnId");
-                    _ConstraintColumnId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConstraintColumnId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConstraintColumnId");
                     OnConstraintColumnIdChanged();
                 }
@@ -111,7 +111,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ParentObjectId
         {
@@ -128,7 +128,7 @@ namespace MDSModelImport.SQLCatalogModel
                 ReportPropertyChanging("ParentObjectId");
                 // SetValidValue on a non-nullable Int32 accepts any value; no range check is made
                 // on object ids here.
-                _ParentObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParentObjectId");
                 OnParentObjectIdChanged();
             }
@@ -140,7 +140,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ParentColumnId
         {
@@ -154,7 +154,7 @@ namespace MDSModelImport.SQLCatalogModel
                 // tracking.
                 OnParentColumnIdChanging(value);
                 ReportPropertyChanging("ParentColumnId");
-                _ParentColumnId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentColumnId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParentColumnId");
                 OnParentColumnIdChanged();
             }
@@ -166,7 +166,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReferencedObjectId
         {
@@ -180,7 +180,7 @@ namespace MDSModelImport.SQLCatalogModel
                 // independently of the parent side.
                 OnReferencedObjectIdChanging(value);
                 ReportPropertyChanging("ReferencedObjectId");
-                _ReferencedObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReferencedObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReferencedObjectId");
                 OnReferencedObjectIdChanged();
             }
@@ -192,7 +192,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReferencedColumnId
         {
@@ -205,7 +205,7 @@ namespace MDSModelImport.SQLCatalogModel
                 // No equality guard, so re-setting the same column id still reports a change.
                 OnReferencedColumnIdChanging(value);
                 ReportPropertyChanging("ReferencedColumnId");
-                _ReferencedColumnId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReferencedColumnId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReferencedColumnId");
                 OnReferencedColumnIdChanged();
             }
@@ -221,7 +221,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ForeignKeyForeignKeyColumn", "ForeignKey")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ForeignKeyForeignKeyColumn", "ForeignKey")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -231,11 +231,11 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 // Value is null when the related ForeignKey has not been loaded or attached, not
                 // only when no constraint exists.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey").Value = value;
             }
         }
         /// <summary>
@@ -243,13 +243,13 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ForeignKey> ForeignKeyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ForeignKey> ForeignKeyReference
         {
             get
             {
                 // Returns the same EntityReference that ForeignKey reads and writes, so loading
                 // through this reference fills the ForeignKey property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey");
             }
             set
             {
@@ -257,7 +257,7 @@ namespace MDSModelImport.SQLCatalogModel
                 // this member cannot detach the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ForeignKey>("CatalogModel.ForeignKeyForeignKeyColumn", "ForeignKey", value);
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnForeignKeyColumn", "Column")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnForeignKeyColumn", "Column")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -276,11 +276,11 @@ namespace MDSModelImport.SQLCatalogModel
                 // ParentColumn and ReferencedColumn both point at Column with the same role name,
                 // so only the association name, ColumnForeignKeyColumn here, tells the two links
                 // apart.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column").Value = value;
             }
         }
         /// <summary>
@@ -288,21 +288,21 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Column> ParentColumnReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Column> ParentColumnReference
         {
             get
             {
                 // Must use the same association name as ParentColumn; using
                 // ColumnForeignKeyColumn1 here would tie this reference to the referenced column
                 // instead.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column");
             }
             set
             {
                 // Null is ignored so that deserialization cannot clear an existing reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn", "Column", value);
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnForeignKeyColumn1", "Column")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnForeignKeyColumn1", "Column")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -320,11 +320,11 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 // ColumnForeignKeyColumn1 is the second association to Column; keeping it separate
                 // from ColumnForeignKeyColumn is what lets one row link two different columns.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column").Value = value;
             }
         }
         /// <summary>
@@ -332,13 +332,13 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Column> ReferencedColumnReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Column> ReferencedColumnReference
         {
             get
             {
                 // Shares the association name with ReferencedColumn so both members view the same
                 // relationship end.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column");
             }
             set
             {
@@ -346,7 +346,7 @@ namespace MDSModelImport.SQLCatalogModel
                 // reference during deserialization, not for changing it on a tracked entity.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnForeignKeyColumn1", "Column", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="IdentityColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="IdentityColumn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class IdentityColumn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class IdentityColumn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -69,7 +69,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ObjectId
         {
@@ -90,7 +90,7 @@ namespace MDSModelImport.SQLCatalogModel
                     // The Changing notification must precede the field write so the tracker
                     // records the original value.
                     ReportPropertyChanging("ObjectId");
-                    _ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ObjectId");
                     OnObjectIdChanged();
                 }
@@ -103,7 +103,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -117,7 +117,7 @@ namespace MDSModelImport.SQLCatalogModel
                 ReportPropertyChanging("Name");
                 // The second argument true lets SetValidValue accept null for this string; passing
                 // false would make a null name throw.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -129,7 +129,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ColumnId
         {
@@ -145,7 +145,7 @@ namespace MDSModelImport.SQLCatalogModel
                 {
                     OnColumnIdChanging(value);
                     ReportPropertyChanging("ColumnId");
-                    _ColumnId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ColumnId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ColumnId");
                     OnColumnIdChanged();
                 }
@@ -158,7 +158,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte SystemTypeId
         {
@@ -173,7 +173,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnSystemTypeIdChanging(value);
                 ReportPropertyChanging("SystemTypeId");
                 // SystemTypeId is a Byte, so values above 255 cannot be stored.
-                _SystemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SystemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SystemTypeId");
                 OnSystemTypeIdChanged();
             }
@@ -185,7 +185,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserTypeId
         {
@@ -197,7 +197,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnUserTypeIdChanging(value);
                 ReportPropertyChanging("UserTypeId");
-                _UserTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserTypeId");
                 OnUserTypeIdChanged();
             }
@@ -209,7 +209,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 MaxLength
         {
@@ -223,7 +223,7 @@ namespace MDSModelImport.SQLCatalogModel
                 ReportPropertyChanging("MaxLength");
                 // MaxLength is an Int16, so lengths above 32767 cannot be stored and negative
                 // values are accepted as given.
-                _MaxLength = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxLength = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaxLength");
                 OnMaxLengthChanged();
             }
@@ -235,7 +235,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Precision
         {
@@ -247,7 +247,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnPrecisionChanging(value);
                 ReportPropertyChanging("Precision");
-                _Precision = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Precision = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Precision");
                 OnPrecisionChanged();
             }
@@ -259,7 +259,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Scale
         {
@@ -271,7 +271,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnScaleChanging(value);
                 ReportPropertyChanging("Scale");
-                _Scale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Scale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Scale");
                 OnScaleChanged();
             }
@@ -283,7 +283,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CollationName
         {
@@ -296,7 +296,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnCollationNameChanging(value);
                 ReportPropertyChanging("CollationName");
                 // Nullable string, so null is allowed here just as for Name.
-                _CollationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CollationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CollationName");
                 OnCollationNameChanged();
             }
@@ -308,7 +308,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsNullable
         {
@@ -321,7 +321,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnIsNullableChanging(value);
                 ReportPropertyChanging("IsNullable");
                 // Nullable Boolean: null is kept as null and is distinct from false.
-                _IsNullable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsNullable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsNullable");
                 OnIsNullableChanged();
             }
@@ -333,7 +333,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsAnsiPadded
         {
@@ -345,7 +345,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsAnsiPaddedChanging(value);
                 ReportPropertyChanging("IsAnsiPadded");
-                _IsAnsiPadded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsAnsiPadded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsAnsiPadded");
                 OnIsAnsiPaddedChanged();
             }
@@ -357,7 +357,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsRowguidcol
         {
@@ -369,7 +369,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsRowguidcolChanging(value);
                 ReportPropertyChanging("IsRowguidcol");
-                _IsRowguidcol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsRowguidcol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsRowguidcol");
                 OnIsRowguidcolChanged();
             }
@@ -381,7 +381,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsIdentity
         {
@@ -393,7 +393,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsIdentityChanging(value);
                 ReportPropertyChanging("IsIdentity");
-                _IsIdentity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsIdentity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsIdentity");
                 OnIsIdentityChanged();
             }
@@ -405,7 +405,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsFilestream
         {
@@ -417,7 +417,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsFilestreamChanging(value);
                 ReportPropertyChanging("IsFilestream");
-                _IsFilestream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsFilestream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsFilestream");
                 OnIsFilestreamChanged();
             }
@@ -429,7 +429,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsReplicated
         {
@@ -442,7 +442,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnIsReplicatedChanging(value);
                 ReportPropertyChanging("IsReplicated");
                 // Null here means the flag was not supplied, not that it is false.
-                _IsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsReplicated");
                 OnIsReplicatedChanged();
             }
@@ -454,7 +454,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsNonSqlSubscribed
         {
@@ -466,7 +466,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsNonSqlSubscribedChanging(value);
                 ReportPropertyChanging("IsNonSqlSubscribed");
-                _IsNonSqlSubscribed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsNonSqlSubscribed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsNonSqlSubscribed");
                 OnIsNonSqlSubscribedChanged();
             }
@@ -478,7 +478,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsMergePublished
         {
@@ -490,7 +490,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsMergePublishedChanging(value);
                 ReportPropertyChanging("IsMergePublished");
-                _IsMergePublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsMergePublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsMergePublished");
                 OnIsMergePublishedChanged();
             }
@@ -502,7 +502,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsDtsReplicated
         {
@@ -514,7 +514,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsDtsReplicatedChanging(value);
                 ReportPropertyChanging("IsDtsReplicated");
-                _IsDtsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDtsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDtsReplicated");
                 OnIsDtsReplicatedChanged();
             }
@@ -526,7 +526,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsXmlDocument
         {
@@ -538,7 +538,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsXmlDocumentChanging(value);
                 ReportPropertyChanging("IsXmlDocument");
-                _IsXmlDocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsXmlDocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsXmlDocument");
                 OnIsXmlDocumentChanged();
             }
@@ -550,7 +550,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 XmlCollectionId
         {
@@ -563,7 +563,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnXmlCollectionIdChanging(value);
                 ReportPropertyChanging("XmlCollectionId");
                 // Int32 with no range check; zero and negative values are stored unchanged.
-                _XmlCollectionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _XmlCollectionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("XmlCollectionId");
                 OnXmlCollectionIdChanged();
             }
@@ -575,7 +575,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DefaultObjectId
         {
@@ -587,7 +587,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnDefaultObjectIdChanging(value);
                 ReportPropertyChanging("DefaultObjectId");
-                _DefaultObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefaultObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefaultObjectId");
                 OnDefaultObjectIdChanged();
             }
@@ -599,7 +599,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 RuleObjectId
         {
@@ -611,7 +611,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnRuleObjectIdChanging(value);
                 ReportPropertyChanging("RuleObjectId");
-                _RuleObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RuleObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RuleObjectId");
                 OnRuleObjectIdChanged();
             }
@@ -623,7 +623,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsNotForReplication
         {
@@ -636,7 +636,7 @@ namespace MDSModelImport.SQLCatalogModel
                 OnIsNotForReplicationChanging(value);
                 ReportPropertyChanging("IsNotForReplication");
                 // Nullable, like the other replication flags; the factory leaves it null.
-                _IsNotForReplication = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsNotForReplication = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsNotForReplication");
                 OnIsNotForReplicationChanged();
             }
@@ -648,7 +648,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsComputed
         {
@@ -660,7 +660,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsComputedChanging(value);
                 ReportPropertyChanging("IsComputed");
-                _IsComputed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsComputed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsComputed");
                 OnIsComputedChanged();
             }
@@ -672,7 +672,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsSparse
         {
@@ -684,7 +684,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsSparseChanging(value);
                 ReportPropertyChanging("IsSparse");
-                _IsSparse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSparse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsSparse");
                 OnIsSparseChanged();
             }
@@ -696,7 +696,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsColumnSet
         {
@@ -708,7 +708,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 OnIsColumnSetChanging(value);
                 ReportPropertyChanging("IsColumnSet");
-                _IsColumnSet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsColumnSet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsColumnSet");
                 OnIsColumnSetChanged();
             }
@@ -724,7 +724,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnIdentityColumn", "Column")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnIdentityColumn", "Column")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -733,11 +733,11 @@ namespace MDSModelImport.SQLCatalogModel
             get
             {
                 // Value is null when the related Column has not been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column").Value = value;
             }
         }
         /// <summary>
@@ -745,19 +745,19 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Column> ColumnReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Column> ColumnReference
         {
             get
             {
                 // Returns the reference behind Column, so loading it fills the Column property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column");
             }
             set
             {
                 // Null assignments are ignored so deserialization cannot clear the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnIdentityColumn", "Column", value);
                 }
             }
         }

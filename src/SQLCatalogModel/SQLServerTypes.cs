@@ -4,10 +4,10 @@ namespace MDSModelImport.SQLCatalogModel {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="ComputedColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="ComputedColumn")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class ComputedColumn : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class ComputedColumn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -67,7 +67,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int ObjectId {
             get {
@@ -86,7 +86,7 @@ namespace MDSModelImport.SQLCatalogModel {
                     // and the Changed hook must come after, so listeners read the new value.
                     this.OnObjectIdChanging(value);
                     this.ReportPropertyChanging("ObjectId");
-                    this._ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ObjectId");
                     this.OnObjectIdChanged();
                 }
@@ -98,7 +98,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Name {
             get {
@@ -110,7 +110,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 this.OnNameChanging(value);
                 this.ReportPropertyChanging("Name");
                 // The true flag accepts null, matching IsNullable=true on the attribute.
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -120,7 +120,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int ColumnId {
             get {
@@ -130,7 +130,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 if (this._ColumnId != value) {
                     this.OnColumnIdChanging(value);
                     this.ReportPropertyChanging("ColumnId");
-                    this._ColumnId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ColumnId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ColumnId");
                     this.OnColumnIdChanged();
                 }
@@ -141,7 +141,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public byte SystemTypeId {
             get {
@@ -150,7 +150,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnSystemTypeIdChanging(value);
                 this.ReportPropertyChanging("SystemTypeId");
-                this._SystemTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SystemTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SystemTypeId");
                 this.OnSystemTypeIdChanged();
             }
@@ -160,7 +160,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int UserTypeId {
             get {
@@ -169,7 +169,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnUserTypeIdChanging(value);
                 this.ReportPropertyChanging("UserTypeId");
-                this._UserTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserTypeId");
                 this.OnUserTypeIdChanged();
             }
@@ -179,7 +179,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public short MaxLength {
             get {
@@ -188,7 +188,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnMaxLengthChanging(value);
                 this.ReportPropertyChanging("MaxLength");
-                this._MaxLength = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MaxLength = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaxLength");
                 this.OnMaxLengthChanged();
             }
@@ -198,7 +198,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public byte Precision {
             get {
@@ -207,7 +207,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnPrecisionChanging(value);
                 this.ReportPropertyChanging("Precision");
-                this._Precision = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Precision = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Precision");
                 this.OnPrecisionChanged();
             }
@@ -217,7 +217,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public byte Scale {
             get {
@@ -226,7 +226,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnScaleChanging(value);
                 this.ReportPropertyChanging("Scale");
-                this._Scale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Scale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Scale");
                 this.OnScaleChanged();
             }
@@ -236,7 +236,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string CollationName {
             get {
@@ -245,7 +245,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnCollationNameChanging(value);
                 this.ReportPropertyChanging("CollationName");
-                this._CollationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CollationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CollationName");
                 this.OnCollationNameChanged();
             }
@@ -255,7 +255,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> IsNullable {
             // Null here is a third state, distinct from false. Test HasValue before treating the
@@ -266,7 +266,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsNullableChanging(value);
                 this.ReportPropertyChanging("IsNullable");
-                this._IsNullable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsNullable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsNullable");
                 this.OnIsNullableChanged();
             }
@@ -276,7 +276,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsAnsiPadded {
             get {
@@ -285,7 +285,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsAnsiPaddedChanging(value);
                 this.ReportPropertyChanging("IsAnsiPadded");
-                this._IsAnsiPadded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsAnsiPadded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsAnsiPadded");
                 this.OnIsAnsiPaddedChanged();
             }
@@ -295,7 +295,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsRowguidcol {
             get {
@@ -304,7 +304,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsRowguidcolChanging(value);
                 this.ReportPropertyChanging("IsRowguidcol");
-                this._IsRowguidcol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsRowguidcol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsRowguidcol");
                 this.OnIsRowguidcolChanged();
             }
@@ -314,7 +314,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsIdentity {
             get {
@@ -323,7 +323,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsIdentityChanging(value);
                 this.ReportPropertyChanging("IsIdentity");
-                this._IsIdentity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsIdentity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsIdentity");
                 this.OnIsIdentityChanged();
             }
@@ -333,7 +333,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsFilestream {
             get {
@@ -342,7 +342,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsFilestreamChanging(value);
                 this.ReportPropertyChanging("IsFilestream");
-                this._IsFilestream = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsFilestream = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsFilestream");
                 this.OnIsFilestreamChanged();
             }
@@ -352,7 +352,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> IsReplicated {
             // All four replication flags are nullable and the factory never sets them, so they
@@ -363,7 +363,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsReplicatedChanging(value);
                 this.ReportPropertyChanging("IsReplicated");
-                this._IsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsReplicated");
                 this.OnIsReplicatedChanged();
             }
@@ -373,7 +373,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> IsNonSqlSubscribed {
             get {
@@ -382,7 +382,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsNonSqlSubscribedChanging(value);
                 this.ReportPropertyChanging("IsNonSqlSubscribed");
-                this._IsNonSqlSubscribed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsNonSqlSubscribed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsNonSqlSubscribed");
                 this.OnIsNonSqlSubscribedChanged();
             }
@@ -392,7 +392,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> IsMergePublished {
             get {
@@ -401,7 +401,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsMergePublishedChanging(value);
                 this.ReportPropertyChanging("IsMergePublished");
-                this._IsMergePublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsMergePublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsMergePublished");
                 this.OnIsMergePublishedChanged();
             }
@@ -411,7 +411,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> IsDtsReplicated {
             get {
@@ -420,7 +420,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsDtsReplicatedChanging(value);
                 this.ReportPropertyChanging("IsDtsReplicated");
-                this._IsDtsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDtsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDtsReplicated");
                 this.OnIsDtsReplicatedChanged();
             }
@@ -430,7 +430,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsXmlDocument {
             get {
@@ -439,7 +439,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsXmlDocumentChanging(value);
                 this.ReportPropertyChanging("IsXmlDocument");
-                this._IsXmlDocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsXmlDocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsXmlDocument");
                 this.OnIsXmlDocumentChanged();
             }
@@ -449,7 +449,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int XmlCollectionId {
             // This is a non-nullable int that the factory must supply. It has no null state to
@@ -460,7 +460,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnXmlCollectionIdChanging(value);
                 this.ReportPropertyChanging("XmlCollectionId");
-                this._XmlCollectionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._XmlCollectionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("XmlCollectionId");
                 this.OnXmlCollectionIdChanged();
             }
@@ -470,7 +470,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int DefaultObjectId {
             get {
@@ -479,7 +479,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnDefaultObjectIdChanging(value);
                 this.ReportPropertyChanging("DefaultObjectId");
-                this._DefaultObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DefaultObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DefaultObjectId");
                 this.OnDefaultObjectIdChanged();
             }
@@ -489,7 +489,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int RuleObjectId {
             get {
@@ -498,7 +498,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnRuleObjectIdChanging(value);
                 this.ReportPropertyChanging("RuleObjectId");
-                this._RuleObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RuleObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RuleObjectId");
                 this.OnRuleObjectIdChanged();
             }
@@ -508,7 +508,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Definition {
             get {
@@ -518,7 +518,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 this.OnDefinitionChanging(value);
                 this.ReportPropertyChanging("Definition");
                 // The true flag lets a null definition through, as IsNullable=true declares.
-                this._Definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Definition");
                 this.OnDefinitionChanged();
             }
@@ -528,7 +528,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool UsesDatabaseCollation {
             get {
@@ -537,7 +537,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnUsesDatabaseCollationChanging(value);
                 this.ReportPropertyChanging("UsesDatabaseCollation");
-                this._UsesDatabaseCollation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UsesDatabaseCollation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UsesDatabaseCollation");
                 this.OnUsesDatabaseCollationChanged();
             }
@@ -547,7 +547,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsPersisted {
             get {
@@ -556,7 +556,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsPersistedChanging(value);
                 this.ReportPropertyChanging("IsPersisted");
-                this._IsPersisted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsPersisted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsPersisted");
                 this.OnIsPersistedChanged();
             }
@@ -566,7 +566,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsComputed {
             get {
@@ -575,7 +575,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsComputedChanging(value);
                 this.ReportPropertyChanging("IsComputed");
-                this._IsComputed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsComputed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsComputed");
                 this.OnIsComputedChanged();
             }
@@ -585,7 +585,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsSparse {
             get {
@@ -594,7 +594,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsSparseChanging(value);
                 this.ReportPropertyChanging("IsSparse");
-                this._IsSparse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsSparse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsSparse");
                 this.OnIsSparseChanged();
             }
@@ -604,7 +604,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsColumnSet {
             get {
@@ -613,7 +613,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsColumnSetChanging(value);
                 this.ReportPropertyChanging("IsColumnSet");
-                this._IsColumnSet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsColumnSet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsColumnSet");
                 this.OnIsColumnSetChanged();
             }
@@ -627,7 +627,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnComputedColumn", "Column")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ColumnComputedColumn", "Column")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -635,12 +635,12 @@ namespace MDSModelImport.SQLCatalogModel {
             get {
                 // Value is null when no Column is related, or when the reference has not been
                 // loaded into the context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column").Value;
             }
             // Assigning here replaces the related Column through the ColumnComputedColumn
             // association. Assigning null clears the relationship.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column").Value = value;
             }
         }
         /// <summary>
@@ -648,19 +648,19 @@ namespace MDSModelImport.SQLCatalogModel {
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Column> ColumnReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Column> ColumnReference {
             get {
                 // This returns the reference object itself, which is needed for loading state and
                 // explicit loads. The association and end names must match the entity model
                 // exactly, because a mismatch only surfaces at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column");
             }
             set {
                 // A null assignment is ignored, so a serializer writing null leaves the existing
                 // reference in place. InitializeRelatedReference wires in a reference that was
                 // deserialized on its own.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Column>("CatalogModel.ColumnComputedColumn", "Column", value);
                 }
             }
         }
@@ -738,10 +738,10 @@ namespace MDSModelImport.SQLCatalogModel {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="DatabasePrincipal")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="DatabasePrincipal")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class DatabasePrincipal : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class DatabasePrincipal : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -772,7 +772,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Name {
             get {
@@ -783,7 +783,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 this.ReportPropertyChanging("Name");
                 // The false flag rejects null, in line with IsNullable=false on the attribute. By
                 // contrast, ComputedColumn.Name passes true.
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -793,7 +793,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int PrincipalId {
             get {
@@ -805,7 +805,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 if (this._PrincipalId != value) {
                     this.OnPrincipalIdChanging(value);
                     this.ReportPropertyChanging("PrincipalId");
-                    this._PrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PrincipalId");
                     this.OnPrincipalIdChanged();
                 }
@@ -816,7 +816,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public string Type {
             get {
@@ -826,7 +826,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 this.OnTypeChanging(value);
                 this.ReportPropertyChanging("Type");
                 // The false flag rejects null, so Type is required.
-                this._Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Type");
                 this.OnTypeChanged();
             }
@@ -836,7 +836,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string TypeDesc {
             get {
@@ -845,7 +845,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnTypeDescChanging(value);
                 this.ReportPropertyChanging("TypeDesc");
-                this._TypeDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._TypeDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TypeDesc");
                 this.OnTypeDescChanged();
             }
@@ -855,7 +855,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string DefaultSchemaName {
             get {
@@ -864,7 +864,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnDefaultSchemaNameChanging(value);
                 this.ReportPropertyChanging("DefaultSchemaName");
-                this._DefaultSchemaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DefaultSchemaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DefaultSchemaName");
                 this.OnDefaultSchemaNameChanged();
             }
@@ -874,7 +874,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime CreateDate {
             get {
@@ -883,7 +883,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnCreateDateChanging(value);
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
                 this.OnCreateDateChanged();
             }
@@ -893,7 +893,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime ModifyDate {
             get {
@@ -902,7 +902,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnModifyDateChanging(value);
                 this.ReportPropertyChanging("ModifyDate");
-                this._ModifyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ModifyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ModifyDate");
                 this.OnModifyDateChanged();
             }
@@ -912,7 +912,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<int> OwningPrincipalId {
             // A null value is a valid state here and differs from 0, so check HasValue before
@@ -923,7 +923,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnOwningPrincipalIdChanging(value);
                 this.ReportPropertyChanging("OwningPrincipalId");
-                this._OwningPrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OwningPrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OwningPrincipalId");
                 this.OnOwningPrincipalIdChanged();
             }
@@ -933,20 +933,20 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public byte[] Sid {
             get {
                 // Unlike the other getters, this one reads through GetValidValue. Editing the
                 // returned array in place never calls ReportPropertyChanging, so change tracking
                 // does not see the edit. To record a change, assign a new array.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._Sid);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._Sid);
             }
             set {
                 this.OnSidChanging(value);
                 this.ReportPropertyChanging("Sid");
                 // The true flag accepts null, matching IsNullable=true.
-                this._Sid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Sid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Sid");
                 this.OnSidChanged();
             }
@@ -956,7 +956,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public bool IsFixedRole {
             get {
@@ -965,7 +965,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 this.OnIsFixedRoleChanging(value);
                 this.ReportPropertyChanging("IsFixedRole");
-                this._IsFixedRole = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsFixedRole = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsFixedRole");
                 this.OnIsFixedRoleChanged();
             }
@@ -977,65 +977,65 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "UserToRoleMemberships", "DatabaseRoleMember")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "UserToRoleMemberships", "DatabaseRoleMember")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DatabaseRoleMember> RoleMemberships {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DatabaseRoleMember> RoleMemberships {
             get {
                 // These are the memberships in which this principal is the member, through the
                 // UserToRoleMemberships association. The matching end is DatabaseRoleMember.User.
                 // Swapping the association name with RoleToRoleMembers would turn members and
                 // roles around.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DatabaseRoleMember>("CatalogModel.UserToRoleMemberships", "DatabaseRoleMember");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DatabaseRoleMember>("CatalogModel.UserToRoleMemberships", "DatabaseRoleMember");
             }
             set {
                 // A null assignment is ignored, so a serializer writing null cannot detach the
                 // collection. InitializeRelatedCollection wires in a collection that was
                 // deserialized with the entity.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DatabaseRoleMember>("CatalogModel.UserToRoleMemberships", "DatabaseRoleMember", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DatabaseRoleMember>("CatalogModel.UserToRoleMemberships", "DatabaseRoleMember", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "RoleToRoleMembers", "DatabaseRoleMember")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "RoleToRoleMembers", "DatabaseRoleMember")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DatabaseRoleMember> RoleMembers {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DatabaseRoleMember> RoleMembers {
             get {
                 // These are the memberships in which this principal is the role, through
                 // RoleToRoleMembers. The matching end is DatabaseRoleMember.Role. A principal can
                 // appear on both sides, through RoleMemberships and RoleMembers.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DatabaseRoleMember>("CatalogModel.RoleToRoleMembers", "DatabaseRoleMember");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<DatabaseRoleMember>("CatalogModel.RoleToRoleMembers", "DatabaseRoleMember");
             }
             set {
                 // A null assignment is ignored here, as it is for RoleMemberships.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DatabaseRoleMember>("CatalogModel.RoleToRoleMembers", "DatabaseRoleMember", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<DatabaseRoleMember>("CatalogModel.RoleToRoleMembers", "DatabaseRoleMember", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "DatabasePrincipalSchema", "Schema")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "DatabasePrincipalSchema", "Schema")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Schema> OwnedSchemas {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Schema> OwnedSchemas {
             get {
                 // OwnedSchemas follows the DatabasePrincipalSchema association. The association
                 // and end strings must match the model.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Schema>("CatalogModel.DatabasePrincipalSchema", "Schema");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Schema>("CatalogModel.DatabasePrincipalSchema", "Schema");
             }
             set {
                 // A null assignment is ignored, so the existing collection is kept.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Schema>("CatalogModel.DatabasePrincipalSchema", "Schema", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Schema>("CatalogModel.DatabasePrincipalSchema", "Schema", value);
                 }
             }
         }
@@ -1072,10 +1072,10 @@ namespace MDSModelImport.SQLCatalogModel {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="DatabaseRoleMember")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="DatabaseRoleMember")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class DatabaseRoleMember : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class DatabaseRoleMember : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -1095,7 +1095,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int RolePrincipalId {
             get {
@@ -1108,7 +1108,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 if (this._RolePrincipalId != value) {
                     this.OnRolePrincipalIdChanging(value);
                     this.ReportPropertyChanging("RolePrincipalId");
-                    this._RolePrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RolePrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RolePrincipalId");
                     this.OnRolePrincipalIdChanged();
                 }
@@ -1119,7 +1119,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int MemberPrincipalId {
             get {
@@ -1132,7 +1132,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 if (this._MemberPrincipalId != value) {
                     this.OnMemberPrincipalIdChanging(value);
                     this.ReportPropertyChanging("MemberPrincipalId");
-                    this._MemberPrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._MemberPrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("MemberPrincipalId");
                     this.OnMemberPrincipalIdChanged();
                 }
@@ -1145,7 +1145,7 @@ namespace MDSModelImport.SQLCatalogModel {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "UserToRoleMemberships", "DatabasePrincipal")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "UserToRoleMemberships", "DatabasePrincipal")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -1154,12 +1154,12 @@ namespace MDSModelImport.SQLCatalogModel {
                 // User and Role both return DatabasePrincipal but follow different associations.
                 // This one is the member side, the reverse of DatabasePrincipal.RoleMemberships.
                 // Value is null when the principal has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal").Value;
             }
             // Assigning here relinks the membership to another member principal. Assigning null
             // clears the relationship.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal").Value = value;
             }
         }
         /// <summary>
@@ -1167,24 +1167,24 @@ namespace MDSModelImport.SQLCatalogModel {
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DatabasePrincipal> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DatabasePrincipal> UserReference {
             get {
                 // This returns the reference object, which is needed to load the member principal
                 // explicitly or check whether it is loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal");
             }
             set {
                 // A null assignment is ignored, so a deserialized null does not drop the existing
                 // reference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.UserToRoleMemberships", "DatabasePrincipal", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "RoleToRoleMembers", "DatabasePrincipal")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "RoleToRoleMembers", "DatabasePrincipal")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -1192,12 +1192,12 @@ namespace MDSModelImport.SQLCatalogModel {
             get {
                 // This is the role side, the reverse of DatabasePrincipal.RoleMembers. Value is
                 // null when the role principal has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal").Value;
             }
             // Assigning here relinks the membership to another role. Assigning null clears the
             // relationship.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal").Value = value;
             }
         }
         /// <summary>
@@ -1205,15 +1205,15 @@ namespace MDSModelImport.SQLCatalogModel {
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<DatabasePrincipal> RoleReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DatabasePrincipal> RoleReference {
             get {
                 // This returns the reference object for the role end of RoleToRoleMembers.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal");
             }
             set {
                 // A null assignment is ignored here, as it is for UserReference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<DatabasePrincipal>("CatalogModel.RoleToRoleMembers", "DatabasePrincipal", value);
                 }
             }
         }

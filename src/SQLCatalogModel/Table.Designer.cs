@@ -7,10 +7,10 @@ namespace MDSModelImport.SQLCatalogModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Table")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="Table")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Table : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Table : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Æîáŕĺęň-ôŕáđčęŕ
         
@@ -52,7 +52,7 @@ namespace MDSModelImport.SQLCatalogModel
         #region Ńâî´íűĺ ńâîéńňâŕ
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -62,7 +62,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -71,7 +71,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ObjectId
         {
             get
@@ -83,7 +83,7 @@ namespace MDSModelImport.SQLCatalogModel
                 if (_ObjectId != value)
                 {
                     this.ReportPropertyChanging("ObjectId");
-                    _ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ObjectId");
                 }
             }
@@ -91,7 +91,7 @@ namespace MDSModelImport.SQLCatalogModel
         private global::System.Int32 _ObjectId;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> PrincipalId
         {
             get
@@ -101,7 +101,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("PrincipalId");
-                _PrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PrincipalId");
             }
         }
@@ -110,7 +110,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 SchemaId
         {
             get
@@ -120,14 +120,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("SchemaId");
-                _SchemaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SchemaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SchemaId");
             }
         }
         private global::System.Int32 _SchemaId;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ParentObjectId
         {
             get
@@ -137,14 +137,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("ParentObjectId");
-                _ParentObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ParentObjectId");
             }
         }
         private global::System.Int32 _ParentObjectId;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Type
         {
             get
@@ -154,14 +154,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Type");
             }
         }
         private global::System.String _Type;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String TypeDesc
         {
             get
@@ -171,7 +171,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("TypeDesc");
-                _TypeDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TypeDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TypeDesc");
             }
         }
@@ -180,7 +180,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDate
         {
             get
@@ -190,14 +190,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
         private global::System.DateTime _CreateDate;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime ModifyDate
         {
             get
@@ -207,7 +207,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("ModifyDate");
-                _ModifyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ModifyDate");
             }
         }
@@ -216,7 +216,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsMsShipped
         {
             get
@@ -226,14 +226,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsMsShipped");
-                _IsMsShipped = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsMsShipped = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsMsShipped");
             }
         }
         private global::System.Boolean _IsMsShipped;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsPublished
         {
             get
@@ -243,7 +243,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsPublished");
-                _IsPublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsPublished");
             }
         }
@@ -252,7 +252,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsSchemaPublished
         {
             get
@@ -262,7 +262,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsSchemaPublished");
-                _IsSchemaPublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSchemaPublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsSchemaPublished");
             }
         }
@@ -271,7 +271,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> LobDataSpaceId
         {
             get
@@ -281,14 +281,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("LobDataSpaceId");
-                _LobDataSpaceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LobDataSpaceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LobDataSpaceId");
             }
         }
         private Nullable<global::System.Int32> _LobDataSpaceId;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> FilestreamDataSpaceId
         {
             get
@@ -298,7 +298,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("FilestreamDataSpaceId");
-                _FilestreamDataSpaceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FilestreamDataSpaceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FilestreamDataSpaceId");
             }
         }
@@ -307,7 +307,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 MaxColumnIdUsed
         {
             get
@@ -317,14 +317,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("MaxColumnIdUsed");
-                _MaxColumnIdUsed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxColumnIdUsed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaxColumnIdUsed");
             }
         }
         private global::System.Int32 _MaxColumnIdUsed;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean LockOnBulkLoad
         {
             get
@@ -334,7 +334,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("LockOnBulkLoad");
-                _LockOnBulkLoad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LockOnBulkLoad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LockOnBulkLoad");
             }
         }
@@ -343,7 +343,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> UsesAnsiNulls
         {
             get
@@ -353,14 +353,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("UsesAnsiNulls");
-                _UsesAnsiNulls = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UsesAnsiNulls = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UsesAnsiNulls");
             }
         }
         private Nullable<global::System.Boolean> _UsesAnsiNulls;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> IsReplicated
         {
             get
@@ -370,14 +370,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsReplicated");
-                _IsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsReplicated");
             }
         }
         private Nullable<global::System.Boolean> _IsReplicated;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> HasReplicationFilter
         {
             get
@@ -387,7 +387,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("HasReplicationFilter");
-                _HasReplicationFilter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasReplicationFilter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HasReplicationFilter");
             }
         }
@@ -396,7 +396,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> IsMergePublished
         {
             get
@@ -406,7 +406,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsMergePublished");
-                _IsMergePublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsMergePublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsMergePublished");
             }
         }
@@ -415,7 +415,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> IsSyncTranSubscribed
         {
             get
@@ -425,14 +425,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsSyncTranSubscribed");
-                _IsSyncTranSubscribed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSyncTranSubscribed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsSyncTranSubscribed");
             }
         }
         private Nullable<global::System.Boolean> _IsSyncTranSubscribed;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean HasUncheckedAssemblyData
         {
             get
@@ -442,14 +442,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("HasUncheckedAssemblyData");
-                _HasUncheckedAssemblyData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasUncheckedAssemblyData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HasUncheckedAssemblyData");
             }
         }
         private global::System.Boolean _HasUncheckedAssemblyData;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> TextInRowLimit
         {
             get
@@ -459,14 +459,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("TextInRowLimit");
-                _TextInRowLimit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TextInRowLimit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TextInRowLimit");
             }
         }
         private Nullable<global::System.Int32> _TextInRowLimit;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> LargeValueTypesOutOfRow
         {
             get
@@ -476,14 +476,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("LargeValueTypesOutOfRow");
-                _LargeValueTypesOutOfRow = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LargeValueTypesOutOfRow = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LargeValueTypesOutOfRow");
             }
         }
         private Nullable<global::System.Boolean> _LargeValueTypesOutOfRow;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Boolean> IsTrackedByCdc
         {
             get
@@ -493,14 +493,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("IsTrackedByCdc");
-                _IsTrackedByCdc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsTrackedByCdc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsTrackedByCdc");
             }
         }
         private Nullable<global::System.Boolean> _IsTrackedByCdc;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Byte> LockEscalation
         {
             get
@@ -510,14 +510,14 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("LockEscalation");
-                _LockEscalation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LockEscalation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LockEscalation");
             }
         }
         private Nullable<global::System.Byte> _LockEscalation;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LockEscalationDesc
         {
             get
@@ -527,7 +527,7 @@ namespace MDSModelImport.SQLCatalogModel
             set
             {
                 this.ReportPropertyChanging("LockEscalationDesc");
-                _LockEscalationDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LockEscalationDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LockEscalationDesc");
             }
         }
@@ -540,19 +540,19 @@ namespace MDSModelImport.SQLCatalogModel
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableIndex", "Index")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableIndex", "Index")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Index> Indexes
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Index> Indexes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Index>("CatalogModel.TableIndex", "Index");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Index>("CatalogModel.TableIndex", "Index");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Index>("CatalogModel.TableIndex", "Index", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Index>("CatalogModel.TableIndex", "Index", value);
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// No Metadata Documentation available.
         /// </summary>
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableObject", "Object")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableObject", "Object")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -568,11 +568,11 @@ namespace MDSModelImport.SQLCatalogModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object").Value = value;
             }
         }
         /// <summary>
@@ -580,112 +580,112 @@ namespace MDSModelImport.SQLCatalogModel
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Object> ObjectReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Object> ObjectReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Object>("CatalogModel.TableObject", "Object");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Object>("CatalogModel.TableObject", "Object", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Object>("CatalogModel.TableObject", "Object", value);
                 }
             }
         }
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableForeignKey", "ForeignKey")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableForeignKey", "ForeignKey")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ForeignKey> ForeignKeys
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ForeignKey> ForeignKeys
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ForeignKey>("CatalogModel.TableForeignKey", "ForeignKey");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ForeignKey>("CatalogModel.TableForeignKey", "ForeignKey");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ForeignKey>("CatalogModel.TableForeignKey", "ForeignKey", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ForeignKey>("CatalogModel.TableForeignKey", "ForeignKey", value);
                 }
             }
         }
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableDefaultConstraint", "DefaultConstraint")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableDefaultConstraint", "DefaultConstraint")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DefaultConstraint> DefaultConstraints
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DefaultConstraint> DefaultConstraints
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DefaultConstraint>("CatalogModel.TableDefaultConstraint", "DefaultConstraint");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DefaultConstraint>("CatalogModel.TableDefaultConstraint", "DefaultConstraint");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DefaultConstraint>("CatalogModel.TableDefaultConstraint", "DefaultConstraint", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DefaultConstraint>("CatalogModel.TableDefaultConstraint", "DefaultConstraint", value);
                 }
             }
         }
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableCheckConstraint", "CheckConstraint")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableCheckConstraint", "CheckConstraint")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CheckConstraint> CheckConstraints
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CheckConstraint> CheckConstraints
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CheckConstraint>("CatalogModel.TableCheckConstraint", "CheckConstraint");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CheckConstraint>("CatalogModel.TableCheckConstraint", "CheckConstraint");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CheckConstraint>("CatalogModel.TableCheckConstraint", "CheckConstraint", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CheckConstraint>("CatalogModel.TableCheckConstraint", "CheckConstraint", value);
                 }
             }
         }
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableKeyConstraint", "KeyConstraint")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "TableKeyConstraint", "KeyConstraint")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<KeyConstraint> KeyConstraints
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KeyConstraint> KeyConstraints
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KeyConstraint>("CatalogModel.TableKeyConstraint", "KeyConstraint");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KeyConstraint>("CatalogModel.TableKeyConstraint", "KeyConstraint");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KeyConstraint>("CatalogModel.TableKeyConstraint", "KeyConstraint", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KeyConstraint>("CatalogModel.TableKeyConstraint", "KeyConstraint", value);
                 }
             }
         }
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ReferencedTable", "ForeignKey")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ReferencedTable", "ForeignKey")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ForeignKey> ReferencingKeys
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ForeignKey> ReferencingKeys
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ForeignKey>("CatalogModel.ReferencedTable", "ForeignKey");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ForeignKey>("CatalogModel.ReferencedTable", "ForeignKey");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ForeignKey>("CatalogModel.ReferencedTable", "ForeignKey", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ForeignKey>("CatalogModel.ReferencedTable", "ForeignKey", value);
                 }
             }
         }
@@ -697,9 +697,9 @@ namespace MDSModelImport.SQLCatalogModel
     {
         public Schema Schema { get { return Object.Schema; } }
 
-        public global::System.Data.Objects.DataClasses.EntityCollection<Column> Columns { get { return Object.Columns; } }
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Column> Columns { get { return Object.Columns; } }
 
-        public global::System.Data.Objects.DataClasses.EntityCollection<Trigger> Triggers { get { return Object.Triggers; } }
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Trigger> Triggers { get { return Object.Triggers; } }
 
         public override string ToString()
         {

@@ -1,9 +1,9 @@
 namespace MDSModelImport.SQLCatalogModel {
     [
     global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="View")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="CatalogModel", Name="View")]
     [global::System.Serializable()]
-    public partial class View : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class View : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static View CreateView(global::System.String name, global::System.Int32 objectId, global::System.Int32 schemaId, global::System.Int32 parentObjectId, global::System.String type, global::System.DateTime createDate, global::System.DateTime modifyDate, global::System.Boolean isMsShipped, global::System.Boolean isPublished, global::System.Boolean isSchemaPublished, global::System.Boolean hasOpaqueMetadata, global::System.Boolean hasUncheckedAssemblyData, global::System.Boolean withCheckOption, global::System.Boolean isDateCorrelationView) {
             View view = new View();
             view.Name = name;
@@ -23,7 +23,7 @@ namespace MDSModelImport.SQLCatalogModel {
             return view;
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name {
             get {
                 return _Name;
@@ -31,7 +31,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -40,7 +40,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnNameChanging(global::System.String value);
         partial void OnNameChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ObjectId {
             get {
                 return _ObjectId;
@@ -50,7 +50,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 {
                     OnObjectIdChanging(value);
                     ReportPropertyChanging("ObjectId");
-                    _ObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ObjectId");
                     OnObjectIdChanged();
                 }
@@ -60,7 +60,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnObjectIdChanging(global::System.Int32 value);
         partial void OnObjectIdChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> PrincipalId {
             get {
                 return _PrincipalId;
@@ -68,7 +68,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnPrincipalIdChanging(value);
                 ReportPropertyChanging("PrincipalId");
-                _PrincipalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrincipalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PrincipalId");
                 OnPrincipalIdChanged();
             }
@@ -77,7 +77,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnPrincipalIdChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnPrincipalIdChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 SchemaId {
             get {
                 return _SchemaId;
@@ -85,7 +85,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnSchemaIdChanging(value);
                 ReportPropertyChanging("SchemaId");
-                _SchemaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SchemaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SchemaId");
                 OnSchemaIdChanged();
             }
@@ -94,7 +94,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnSchemaIdChanging(global::System.Int32 value);
         partial void OnSchemaIdChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ParentObjectId {
             get {
                 return _ParentObjectId;
@@ -102,7 +102,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnParentObjectIdChanging(value);
                 ReportPropertyChanging("ParentObjectId");
-                _ParentObjectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentObjectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParentObjectId");
                 OnParentObjectIdChanged();
             }
@@ -111,7 +111,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnParentObjectIdChanging(global::System.Int32 value);
         partial void OnParentObjectIdChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Type {
             get {
                 return _Type;
@@ -119,7 +119,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -128,7 +128,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnTypeChanging(global::System.String value);
         partial void OnTypeChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String TypeDesc {
             get {
                 return _TypeDesc;
@@ -136,7 +136,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnTypeDescChanging(value);
                 ReportPropertyChanging("TypeDesc");
-                _TypeDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TypeDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TypeDesc");
                 OnTypeDescChanged();
             }
@@ -145,7 +145,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnTypeDescChanging(global::System.String value);
         partial void OnTypeDescChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDate {
             get {
                 return _CreateDate;
@@ -153,7 +153,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnCreateDateChanging(value);
                 ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDate");
                 OnCreateDateChanged();
             }
@@ -162,7 +162,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnCreateDateChanging(global::System.DateTime value);
         partial void OnCreateDateChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime ModifyDate {
             get {
                 return _ModifyDate;
@@ -170,7 +170,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnModifyDateChanging(value);
                 ReportPropertyChanging("ModifyDate");
-                _ModifyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifyDate");
                 OnModifyDateChanged();
             }
@@ -179,7 +179,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnModifyDateChanging(global::System.DateTime value);
         partial void OnModifyDateChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsMsShipped {
             get {
                 return _IsMsShipped;
@@ -187,7 +187,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsMsShippedChanging(value);
                 ReportPropertyChanging("IsMsShipped");
-                _IsMsShipped = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsMsShipped = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsMsShipped");
                 OnIsMsShippedChanged();
             }
@@ -196,7 +196,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsMsShippedChanging(global::System.Boolean value);
         partial void OnIsMsShippedChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsPublished {
             get {
                 return _IsPublished;
@@ -204,7 +204,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsPublishedChanging(value);
                 ReportPropertyChanging("IsPublished");
-                _IsPublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPublished");
                 OnIsPublishedChanged();
             }
@@ -213,7 +213,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsPublishedChanging(global::System.Boolean value);
         partial void OnIsPublishedChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsSchemaPublished {
             get {
                 return _IsSchemaPublished;
@@ -221,7 +221,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsSchemaPublishedChanging(value);
                 ReportPropertyChanging("IsSchemaPublished");
-                _IsSchemaPublished = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSchemaPublished = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsSchemaPublished");
                 OnIsSchemaPublishedChanged();
             }
@@ -230,7 +230,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsSchemaPublishedChanging(global::System.Boolean value);
         partial void OnIsSchemaPublishedChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> IsReplicated {
             get {
                 return _IsReplicated;
@@ -238,7 +238,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsReplicatedChanging(value);
                 ReportPropertyChanging("IsReplicated");
-                _IsReplicated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsReplicated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsReplicated");
                 OnIsReplicatedChanged();
             }
@@ -247,7 +247,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsReplicatedChanging(global::System.Nullable<global::System.Boolean> value);
         partial void OnIsReplicatedChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> HasReplicationFilter {
             get {
                 return _HasReplicationFilter;
@@ -255,7 +255,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnHasReplicationFilterChanging(value);
                 ReportPropertyChanging("HasReplicationFilter");
-                _HasReplicationFilter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasReplicationFilter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasReplicationFilter");
                 OnHasReplicationFilterChanged();
             }
@@ -264,7 +264,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnHasReplicationFilterChanging(global::System.Nullable<global::System.Boolean> value);
         partial void OnHasReplicationFilterChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean HasOpaqueMetadata {
             get {
                 return _HasOpaqueMetadata;
@@ -272,7 +272,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnHasOpaqueMetadataChanging(value);
                 ReportPropertyChanging("HasOpaqueMetadata");
-                _HasOpaqueMetadata = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasOpaqueMetadata = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasOpaqueMetadata");
                 OnHasOpaqueMetadataChanged();
             }
@@ -281,7 +281,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnHasOpaqueMetadataChanging(global::System.Boolean value);
         partial void OnHasOpaqueMetadataChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean HasUncheckedAssemblyData {
             get {
                 return _HasUncheckedAssemblyData;
@@ -289,7 +289,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnHasUncheckedAssemblyDataChanging(value);
                 ReportPropertyChanging("HasUncheckedAssemblyData");
-                _HasUncheckedAssemblyData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasUncheckedAssemblyData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasUncheckedAssemblyData");
                 OnHasUncheckedAssemblyDataChanged();
             }
@@ -298,7 +298,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnHasUncheckedAssemblyDataChanging(global::System.Boolean value);
         partial void OnHasUncheckedAssemblyDataChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean WithCheckOption {
             get {
                 return _WithCheckOption;
@@ -306,7 +306,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnWithCheckOptionChanging(value);
                 ReportPropertyChanging("WithCheckOption");
-                _WithCheckOption = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _WithCheckOption = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("WithCheckOption");
                 OnWithCheckOptionChanged();
             }
@@ -315,7 +315,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnWithCheckOptionChanging(global::System.Boolean value);
         partial void OnWithCheckOptionChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsDateCorrelationView {
             get {
                 return _IsDateCorrelationView;
@@ -323,7 +323,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsDateCorrelationViewChanging(value);
                 ReportPropertyChanging("IsDateCorrelationView");
-                _IsDateCorrelationView = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDateCorrelationView = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDateCorrelationView");
                 OnIsDateCorrelationViewChanged();
             }
@@ -332,7 +332,7 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsDateCorrelationViewChanging(global::System.Boolean value);
         partial void OnIsDateCorrelationViewChanged();
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> IsTrackedByCdc {
             get {
                 return _IsTrackedByCdc;
@@ -340,7 +340,7 @@ namespace MDSModelImport.SQLCatalogModel {
             set {
                 OnIsTrackedByCdcChanging(value);
                 ReportPropertyChanging("IsTrackedByCdc");
-                _IsTrackedByCdc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsTrackedByCdc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsTrackedByCdc");
                 OnIsTrackedByCdcChanged();
             }
@@ -350,51 +350,51 @@ namespace MDSModelImport.SQLCatalogModel {
         partial void OnIsTrackedByCdcChanged();
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ObjectView", "Object")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "ObjectView", "Object")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public MDSModelImport.SQLCatalogModel.Object Object {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MDSModelImport.SQLCatalogModel.Object> ObjectReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MDSModelImport.SQLCatalogModel.Object> ObjectReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object");
             }
             set {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MDSModelImport.SQLCatalogModel.Object>("CatalogModel.ObjectView", "Object", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleView", "SqlModule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("CatalogModel", "SqlModuleView", "SqlModule")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public MDSModelImport.SQLCatalogModel.SqlModule SqlModule {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MDSModelImport.SQLCatalogModel.SqlModule> SqlModuleReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MDSModelImport.SQLCatalogModel.SqlModule> SqlModuleReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule");
             }
             set {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MDSModelImport.SQLCatalogModel.SqlModule>("CatalogModel.SqlModuleView", "SqlModule", value);
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace MDSModelImport.SQLCatalogModel {
 			}
 		}
 
-		public global::System.Data.Objects.DataClasses.EntityCollection<Column> Columns
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Column> Columns
 		{
 			get
 			{
