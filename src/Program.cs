@@ -193,20 +193,21 @@ namespace MDSModelImport
                 try
                 {
                     OperationResult operationResult;
-                    // Service-reported errors are printed and "Model Created" still follows. An
-                    // exception is printed and the channel aborted, so it never reaches Main and
-                    // the exit code stays 0.
+                    // Service-reported errors are printed in place of "Model Created". An
+                    // exception is printed and the channel aborted, then it goes on to Main, which
+                    // exits with 1.
                     mds.MetadataCreate(new International(), metadata, false, out operationResult);
                     foreach (var e in operationResult.Errors)
                     {
                         Console.WriteLine("Model Creation Error: [{0}] Context={1}", e.Description, e.Context.FullyQualifiedName);
                     }
-                    Console.WriteLine("Model Created");
+                    if (operationResult.Errors.Count == 0) Console.WriteLine("Model Created");
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine(e.Message);
                     mds.Abort();
+                    throw;
                 }
             }
         }
