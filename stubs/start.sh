@@ -23,10 +23,10 @@ $psql -d Sample -f "$here/sample.sql"
 
 dotnet build "$here/SqlServer" -c Release -o "$run/sqlserver" -v q -nologo
 dotnet build "$here/Mds" -c Release -o "$run/mds" -v q -nologo
-nohup dotnet "$run/sqlserver/SqlServerStub.dll" --port "${SQL_PORT:-1433}" \
-    --postgres "Host=127.0.0.1;Port=$pgport;Username=postgres" >"$run/sqlserver.log" 2>&1 &
+nohup dotnet "$run/sqlserver/SqlServer.dll" "${SQL_PORT:-1433}" \
+    "Host=127.0.0.1;Port=$pgport;Username=postgres" >"$run/sqlserver.log" 2>&1 &
 echo $! >"$run/sqlserver.pid"
-nohup dotnet "$run/mds/MdsStub.dll" --port "${MDS_PORT:-8090}" >"$run/mds.log" 2>&1 &
+nohup dotnet "$run/mds/Mds.dll" "${MDS_PORT:-8090}" >"$run/mds.log" 2>&1 &
 echo $! >"$run/mds.pid"
 
 for port in "${SQL_PORT:-1433}" "${MDS_PORT:-8090}"; do
