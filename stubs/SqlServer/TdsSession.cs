@@ -52,8 +52,9 @@ internal sealed class TdsSession
                 Send(w.ToArray());
             }
         }
-        catch (IOException)
+        catch (Exception e)
         {
+            if (e is not IOException) Console.WriteLine(e);
         }
         finally
         {
@@ -186,7 +187,9 @@ internal sealed class TdsSession
         }
         catch (NotSupportedException e)
         {
-            proc = e.Message;
+            WriteError(w, e.Message);
+            WriteDone(w, DoneProc, 2, 0, 0);
+            return;
         }
 
         if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || values.Count < 1 || values[0] is not string)
@@ -250,8 +253,18 @@ internal sealed class TdsSession
                 if (binary) return data.ToArray();
                 return type is 0xE7 or 0xEF ? Encoding.Unicode.GetString(data.ToArray()) : Encoding.Latin1.GetString(data.ToArray());
             }
+            case 0x63: case 0x23: case 0x22:
+            {
+                p += type == 0x22 ? 4 : 9;
+                int length = (int)U32(m, p);
+                p += 4;
+                if (length == -1) return DBNull.Value;
+                p += length;
+                if (type == 0x22) return m.AsSpan(p - length, length).ToArray();
+                return type == 0x63 ? Encoding.Unicode.GetString(m, p - length, length) : Encoding.Latin1.GetString(m, p - length, length);
+            }
             default:
-                throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
+                throw new NotSupportedException("RPC parameter type 0x" + type.ToString("X2") + " is not supported by this stand-in");
         }
     }
 

@@ -81,7 +81,8 @@ select c.relname::text::sys.nvarchar as name, c.oid::integer::sys.int as object_
   0::sys.bit as is_tracked_by_cdc, 0::sys.tinyint as lock_escalation,
   'TABLE'::sys.nvarchar as lock_escalation_desc
 from pg_class c join sys.schemas s on s.schema_id = c.relnamespace::integer and s.name <> 'sys'
-where c.relkind in ('r', 'p') and not c.relispartition;
+where c.relkind in ('r', 'p') and not c.relispartition
+order by c.oid;
 
 create view sys.views as
 select c.relname::text::sys.nvarchar as name, c.oid::integer::sys.int as object_id,
@@ -132,7 +133,8 @@ join sys.types t on t.user_type_id = t.system_type_id and t.name = (case k.base
   when 'uuid' then 'uniqueidentifier' when 'bytea' then 'varbinary' when 'float8' then 'float'
   when 'float4' then 'real' when 'timestamptz' then 'datetimeoffset' when 'time' then 'time'
   when 'xml' then 'xml' else 'sql_variant' end)
-where a.attnum > 0 and not a.attisdropped;
+where a.attnum > 0 and not a.attisdropped
+order by a.attrelid, a.attnum;
 
 create view sys.foreign_keys as
 select o.conname::text::sys.nvarchar as name, o.oid::integer::sys.int as object_id,
@@ -154,7 +156,8 @@ select o.conname::text::sys.nvarchar as name, o.oid::integer::sys.int as object_
     else 'NO_ACTION' end)::sys.nvarchar as update_referential_action_desc,
   0::sys.bit as is_system_named
 from pg_constraint o join sys.schemas s on s.schema_id = o.connamespace::integer and s.name <> 'sys'
-where o.contype = 'f';
+where o.contype = 'f'
+order by o.oid;
 
 create view sys.foreign_key_columns as
 select o.oid::integer::sys.int as constraint_object_id,
@@ -164,7 +167,8 @@ select o.oid::integer::sys.int as constraint_object_id,
   k.referenced::integer::sys.int as referenced_column_id
 from pg_constraint o join sys.schemas s on s.schema_id = o.connamespace::integer and s.name <> 'sys'
 cross join lateral unnest(o.conkey, o.confkey) with ordinality as k(parent, referenced, n)
-where o.contype = 'f';
+where o.contype = 'f'
+order by o.oid, k.n;
 
 -- Views that the program does not read: they exist, with their columns, and have no rows.
 create view sys.check_constraints as select
