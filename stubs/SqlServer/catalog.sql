@@ -60,7 +60,7 @@ select c.oid::integer::sys.int as object_id, c.relnamespace::integer::sys.int as
 from pg_class c join sys.schemas s on s.schema_id = c.relnamespace::integer and s.name <> 'sys'
 where c.relkind in ('r', 'p', 'v', 'm')
 union all
-select o.oid::integer, o.connamespace::integer,
+select o.oid::integer::sys.int, o.connamespace::integer::sys.int,
   (case o.contype when 'f' then 'F ' when 'p' then 'PK' when 'u' then 'UQ' else 'C ' end)::sys.char
 from pg_constraint o join sys.schemas s on s.schema_id = o.connamespace::integer and s.name <> 'sys'
 where o.contype in ('f', 'p', 'u', 'c') and o.conrelid <> 0;
