@@ -2,7 +2,10 @@ namespace MDSModelImport.Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
     using System.ServiceModel;
     using MDSModelImport.Microsoft.MasterDataServices;
     using Xunit;
@@ -77,14 +80,25 @@ namespace MDSModelImport.Tests
         }
 
         [Fact]
-        public void AFailedServiceCallExitsWithOne()
+        public void AFailedServiceCallExitsWithOneAfterItsMessage()
         {
-            // The -MDSEndpoint binding (WSHttpBinding with Windows message security) cannot open
-            // under Mono, so the call throws after the catalog has been read.
-            var run = ProgramRun.Run("-server", "localhost", "-database", "Sample", "-model", "Unreached", "-MDSEndpoint", Endpoint);
+            // A copy of the program whose configured endpoint has no service behind it.
+            var folder = Path.Combine(Path.GetTempPath(), "MDSModelImport" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.*").Where(f => Path.GetFileName(f).StartsWith("MDSModelImport.exe") || Path.GetFileName(f).StartsWith("EntityFramework")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var config = Path.Combine(folder, "MDSModelImport.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("localhost:8090", "localhost:" + port));
+
+            var run = ProgramRun.RunIn(folder, "-server", "localhost", "-database", "Sample", "-model", "Unreached");
+            Directory.Delete(folder, true);
 
             Assert.Equal(1, run.Item1);
-            Assert.Contains("MDS Web Service Endpoint Url: " + Endpoint, run.Item2);
+            Assert.Contains("Connection refused", run.Item2);
             Assert.DoesNotContain("Model Created", run.Item2);
         }
 

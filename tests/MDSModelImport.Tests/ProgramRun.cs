@@ -15,7 +15,12 @@ namespace MDSModelImport.Tests
 
         public static Tuple<int, string> Run(params string[] args)
         {
-            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MDSModelImport.exe");
+            return RunIn(AppDomain.CurrentDomain.BaseDirectory, args);
+        }
+
+        public static Tuple<int, string> RunIn(string folder, params string[] args)
+        {
+            var exe = Path.Combine(folder, "MDSModelImport.exe");
             var start = new ProcessStartInfo("mono", string.Join(" ", new[] { exe }.Concat(args).Select(a => "\"" + a + "\"")))
             {
                 UseShellExecute = false,
