@@ -116,9 +116,10 @@ namespace MDSModelImport
                     memberType.Type = MemberType.Leaf;
                     entity.MemberTypes.Add(memberType);
 
-                    // Foreign key columns are left out of the free-form attributes, because each
-                    // key is added later as one domain attribute.
-                    var fkColumns = new HashSet<string>(table.ForeignKeys.SelectMany(fk => fk.ForeignKeyColumns, (fk, fkc) => fkc.ParentColumn.Name).Distinct());
+                    // Foreign key columns are left out of the free-form attributes when the key's
+                    // referenced table is imported, because each such key is added later as one
+                    // domain attribute.
+                    var fkColumns = new HashSet<string>(table.ForeignKeys.Where(fk => tablenames.Contains(fk.ReferencedTable.QualifiedName.ToString())).SelectMany(fk => fk.ForeignKeyColumns, (fk, fkc) => fkc.ParentColumn.Name).Distinct());
                     // The counter is incremented before use, so the first attribute gets SortOrder
                     // 2.
                     int order = 1;
@@ -167,9 +168,9 @@ namespace MDSModelImport
 
                 foreach (var fk in fks)
                 {
-                    // Entities are named by table name alone, and Single throws unless exactly one
-                    // entity has that name.
-                    var parentEntity = (model.Entities.Single(e => e.Identifier.Name == fk.Table.Name));
+                    // Entities are named by table name alone, which two schemas may share, so the
+                    // key's table finds its entity by position: one entity was added per table.
+                    var parentEntity = (model.Entities[tables.IndexOf(fk.Table)]);
                     // Index 0 is the leaf member type, the only one added to each entity above.
                     var attributes = parentEntity.MemberTypes[0].Attributes;
                     var attribute = new MetadataAttribute();

@@ -1,8 +1,8 @@
 -- The sample database that stubs/start.sh loads into PostgreSQL as "Sample", for running the
 -- program against the SQL Server stand-in: two schemas, columns of the types the import tells
--- apart, and foreign keys inside one schema and across the two. How each PostgreSQL type shows as a
--- SQL Server type is written at the top of stubs/SqlServer/catalog.sql (varchar is nvarchar,
--- character is nchar, COLLATE "C" makes them varchar and char).
+-- apart, foreign keys inside one schema and across the two, and a table name in both. How each
+-- PostgreSQL type shows as a SQL Server type is written at the top of stubs/SqlServer/catalog.sql
+-- (varchar is nvarchar, character is nchar, COLLATE "C" makes them varchar and char).
 CREATE SCHEMA "HR";
 CREATE SCHEMA "Sales";
 
@@ -39,4 +39,16 @@ CREATE TABLE "Sales"."SalesOrder" (
     "OrderDate" timestamp NOT NULL,
     "Quantity" smallint NOT NULL,
     "TotalDue" numeric(12, 2)
+);
+
+CREATE TABLE "HR"."Address" (
+    "AddressId" integer PRIMARY KEY,
+    "EmployeeId" integer NOT NULL REFERENCES "HR"."Employee",
+    "City" varchar(50)
+);
+
+CREATE TABLE "Sales"."Address" (
+    "AddressId" integer PRIMARY KEY,
+    "CustomerId" integer NOT NULL REFERENCES "Sales"."Customer",
+    "City" varchar(50)
 );

@@ -31,7 +31,7 @@ namespace MDSModelImport.Tests
             Assert.EndsWith("Model Created", run.Item2.Trim());
 
             var model = Download(name);
-            Assert.Equal(new[] { "Customer", "SalesOrder" }, model.Entities.Select(e => e.Identifier.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "Address", "Customer", "SalesOrder" }, model.Entities.Select(e => e.Identifier.Name).OrderBy(n => n));
 
             var customer = Attributes(model, "Customer");
             Assert.Equal(
@@ -52,8 +52,10 @@ namespace MDSModelImport.Tests
             Assert.Equal(0, customer["Notes"].DataTypeInformation);
 
             var order = Attributes(model, "SalesOrder");
-            Assert.Equal(new[] { "Customer", "OrderDate", "Quantity", "SalesOrderId", "TotalDue" }, order.Keys.OrderBy(n => n));
+            Assert.Equal(new[] { "Customer", "OrderDate", "Quantity", "SalesOrderId", "SalesPersonId", "TotalDue" }, order.Keys.OrderBy(n => n));
             Assert.Equal(AttributeDataType.DateTime, order["OrderDate"].DataType);
+            // Its key to HR.Employee, outside the schema, stays a column.
+            Assert.Equal(AttributeDataType.Number, order["SalesPersonId"].DataType);
             Assert.Equal(AttributeType.Domain, order["Customer"].AttributeType);
             Assert.Equal("Customer", order["Customer"].DomainEntityId.Name);
         }
@@ -68,7 +70,11 @@ namespace MDSModelImport.Tests
             Assert.Contains("Importing All Schemas.", run.Item2);
             Assert.Contains("Model Created", run.Item2);
             var model = Download(name);
-            Assert.Equal(new[] { "Customer", "Department", "Employee", "SalesOrder" }, model.Entities.Select(e => e.Identifier.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "Address", "Address", "Customer", "Department", "Employee", "SalesOrder" }, model.Entities.Select(e => e.Identifier.Name).OrderBy(n => n));
+            // HR.Address and Sales.Address each get their own key.
+            Assert.Equal(
+                new[] { "AddressId,City,Customer", "AddressId,City,Employee" },
+                model.Entities.Where(e => e.Identifier.Name == "Address").Select(e => string.Join(",", e.MemberTypes.Single().Attributes.Select(a => a.Identifier.Name).OrderBy(n => n))).OrderBy(n => n));
             Assert.Equal(new[] { "Customer", "Employee", "OrderDate", "Quantity", "SalesOrderId", "TotalDue" }, Attributes(model, "SalesOrder").Keys.OrderBy(n => n));
             Assert.Equal("Department", Attributes(model, "Employee")["Department"].DomainEntityId.Name);
 
