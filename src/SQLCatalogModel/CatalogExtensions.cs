@@ -24,8 +24,8 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 // With alias "t", two columns render as "t.[Id], t.[Name]", and the trailing
                 // separator is trimmed below.
-                if (alias != null) sb.Append(alias);
-                sb.Append(".[").Append(col.Name).Append("], ");
+                if (alias != null) sb.Append(alias).Append('.');
+                sb.Append("[").Append(col.Name).Append("], ");
             }
 
             if (sb.Length > 0) sb.Length -= ", ".Length;

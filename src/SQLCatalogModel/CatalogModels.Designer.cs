@@ -441,7 +441,7 @@ namespace MDSModelImport.SQLCatalogModel {
         public IQueryable<SqlModule> TableValuedFunctions {
             get {
                 return 
-                    SqlModules.Where(m => m.Object.Type == "TF");
+                    SqlModules.Where(m => m.Object.Type == "TF" || m.Object.Type == "IF");
             }
         }
         /// <summary>

@@ -62,7 +62,7 @@ namespace MDSModelImport.SQLCatalogModel
         /// </returns>
         public override int GetHashCode()
         {
-            return unchecked(this.SchemaName.GetHashCode() ^ this.ObjectName.GetHashCode());
+            return unchecked(StringComparer.OrdinalIgnoreCase.GetHashCode(this.SchemaName) ^ StringComparer.OrdinalIgnoreCase.GetHashCode(this.ObjectName));
         }
 
 
