@@ -52,12 +52,14 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                     break;
                 case "binary":
                 case "char":
-                case "datetime2":
-                case "ntext":
                 case "varbinary":
                 case "varchar":
                     // For these types MaxLength goes in unchanged, and -1 is rendered as max.
                     realSystemMeaning = "{0}({1})".FormatWith(st.Name, t.MaxLength == -1 ? "max" : t.MaxLength.ToString());
+                    break;
+                case "datetime2":
+                    // MaxLength counts bytes; the fractional seconds precision is the scale.
+                    realSystemMeaning = "{0}({1})".FormatWith(st.Name, t.Scale);
                     break;
                 case "decimal":
                 case "numeric":
@@ -78,7 +80,7 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
             {
                 // A computed column gets only its expression and optional persisted flag, with no
                 // type, nullability or default.
-                return "{0} as {1} {2}".FormatWith(c.Name, c.ComputedColumn.Definition, c.ComputedColumn.IsPersisted ? "persisted" : "");
+                return "[{0}] as {1} {2}".FormatWith(c.Name, c.ComputedColumn.Definition, c.ComputedColumn.IsPersisted ? "persisted" : "");
             }
             else
             {
@@ -94,11 +96,12 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                         break;
                     case "binary":
                     case "char":
-                    case "datetime2":
-                    case "ntext":
                     case "varbinary":
                     case "varchar":
                         realSystemMeaning = "{0}({1})".FormatWith(c.Type.Name, c.MaxLength == -1 ? "max" : c.MaxLength.ToString());
+                        break;
+                    case "datetime2":
+                        realSystemMeaning = "{0}({1})".FormatWith(c.Type.Name, c.Scale);
                         break;
                     case "decimal":
                     case "numeric":
@@ -117,6 +120,7 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                     case "image":
                     case "int":
                     case "money":
+                    case "ntext":
                     case "smalldatetime":
                     case "smallint":
                     case "smallmoney":
