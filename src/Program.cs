@@ -25,17 +25,11 @@ namespace MDSModelImport
             var cm = new CommandLine();
             Console.WriteLine(cm.Describe());
 
-            string dbname = cm.Database;
-            string servername = cm.Server;
-            string schema = cm.Schema;
-            string modelName = cm.Model;
-            string endpointUrl = cm.EndpointUrl;
-
             // Success exits with 0. Any exception prints its message, the inner message and the
             // stack trace, then exits with 1.
             try
             {
-                Run(servername, dbname, schema, modelName, endpointUrl);
+                Run(cm.Server, cm.Database, cm.Schema, cm.Model, cm.EndpointUrl);
                 return 0;
             }
             catch(Exception e)
@@ -170,7 +164,7 @@ namespace MDSModelImport
                 {
                     // Entities are named by table name alone, which two schemas may share, so the
                     // key's table finds its entity by position: one entity was added per table.
-                    var parentEntity = (model.Entities[tables.IndexOf(fk.Table)]);
+                    var parentEntity = model.Entities[tables.IndexOf(fk.Table)];
                     // Index 0 is the leaf member type, the only one added to each entity above.
                     var attributes = parentEntity.MemberTypes[0].Attributes;
                     var attribute = new MetadataAttribute();

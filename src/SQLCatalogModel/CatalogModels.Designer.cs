@@ -495,8 +495,7 @@ namespace MDSModelImport.SQLCatalogModel {
                 new[]{ typeof(CatalogEntities).Assembly }); // Assembly of the generated entity classes
                       
 
-            EntityConnection entityConnection = new EntityConnection(workspace, con);
-            return entityConnection;
+            return new EntityConnection(workspace, con);
         }
         /// <summary>
         /// Creates a ObjectContext context based on the specific

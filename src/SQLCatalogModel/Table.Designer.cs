@@ -728,8 +728,7 @@ namespace MDSModelImport.SQLCatalogModel
             {
                 foreach (var index in this.Indexes)
                 {
-                    var isPK = index.IsPrimaryKey;
-                    if (isPK.GetValueOrDefault() && isPK.HasValue)
+                    if (index.IsPrimaryKey.GetValueOrDefault())
                         return index;
                 }
                 throw new InvalidOperationException("Table has no Primary Key Index");
