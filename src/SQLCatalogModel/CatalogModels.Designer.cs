@@ -425,7 +425,7 @@ namespace MDSModelImport.SQLCatalogModel {
             base.AddObject("DatabaseRoleMembers", databaseRoleMember);
         }
         #endregion
-        #region Function Imports
+        #region Module Queries
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>

@@ -12,24 +12,24 @@ namespace MDSModelImport.SQLCatalogModel
     [global::System.Serializable()]
     public partial class Table : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
-        #region Æîáŕĺęň-ôŕáđčęŕ
+        #region Factory Method
         
         /// <summary>
-        /// Ŕëüňĺđíŕňčâíűé ěĺňîä ńîçäŕíč˙ îáúĺęňŕ ňčďŕ "Table".
+        /// Create a new Table object.
         /// </summary>
-        /// <param name="name">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "Name".</param>
-        /// <param name="objectId">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "ObjectId".</param>
-        /// <param name="schemaId">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "SchemaId".</param>
-        /// <param name="parentObjectId">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "ParentObjectId".</param>
-        /// <param name="type">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "Type".</param>
-        /// <param name="createDate">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "CreateDate".</param>
-        /// <param name="modifyDate">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "ModifyDate".</param>
-        /// <param name="isMsShipped">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "IsMsShipped".</param>
-        /// <param name="isPublished">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "IsPublished".</param>
-        /// <param name="isSchemaPublished">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "IsSchemaPublished".</param>
-        /// <param name="maxColumnIdUsed">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "MaxColumnIdUsed".</param>
-        /// <param name="lockOnBulkLoad">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "LockOnBulkLoad".</param>
-        /// <param name="hasUncheckedAssemblyData">Çíŕ÷ĺíčĺ ńâî´íîăî ńâîéńňâŕ "HasUncheckedAssemblyData".</param>
+        /// <param name="name">Initial value of the Name property.</param>
+        /// <param name="objectId">Initial value of the ObjectId property.</param>
+        /// <param name="schemaId">Initial value of the SchemaId property.</param>
+        /// <param name="parentObjectId">Initial value of the ParentObjectId property.</param>
+        /// <param name="type">Initial value of the Type property.</param>
+        /// <param name="createDate">Initial value of the CreateDate property.</param>
+        /// <param name="modifyDate">Initial value of the ModifyDate property.</param>
+        /// <param name="isMsShipped">Initial value of the IsMsShipped property.</param>
+        /// <param name="isPublished">Initial value of the IsPublished property.</param>
+        /// <param name="isSchemaPublished">Initial value of the IsSchemaPublished property.</param>
+        /// <param name="maxColumnIdUsed">Initial value of the MaxColumnIdUsed property.</param>
+        /// <param name="lockOnBulkLoad">Initial value of the LockOnBulkLoad property.</param>
+        /// <param name="hasUncheckedAssemblyData">Initial value of the HasUncheckedAssemblyData property.</param>
         public static Table CreateTable(global::System.String name, global::System.Int32 objectId, global::System.Int32 schemaId, global::System.Int32 parentObjectId, global::System.String type, global::System.DateTime createDate, global::System.DateTime modifyDate, global::System.Boolean isMsShipped, global::System.Boolean isPublished, global::System.Boolean isSchemaPublished, global::System.Int32 maxColumnIdUsed, global::System.Boolean lockOnBulkLoad, global::System.Boolean hasUncheckedAssemblyData)
         {
             Table table = new Table();
@@ -49,7 +49,7 @@ namespace MDSModelImport.SQLCatalogModel
             return table;
         }
         #endregion
-        #region Ńâî´íűĺ ńâîéńňâŕ
+        #region Primitive Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -535,7 +535,7 @@ namespace MDSModelImport.SQLCatalogModel
 
         #endregion
 
-        #region Coll refs
+        #region Navigation Properties
 
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
