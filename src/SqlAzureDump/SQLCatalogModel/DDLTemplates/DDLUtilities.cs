@@ -40,7 +40,7 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
 
             var st = t.SystemType;
 
-            string realSystemMeaning;
+            string declaration;
 
             switch (st.Name)
             {
@@ -48,31 +48,31 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                 case "nvarchar":
                     // MaxLength counts bytes and the n-types use two bytes per character, so 200
                     // becomes nvarchar(100). A MaxLength of -1 is rendered as max.
-                    realSystemMeaning = "{0}({1})".FormatWith(st.Name, t.MaxLength == -1 ? "max" : (t.MaxLength/2).ToString());
+                    declaration = "{0}({1})".FormatWith(st.Name, t.MaxLength == -1 ? "max" : (t.MaxLength/2).ToString());
                     break;
                 case "binary":
                 case "char":
                 case "varbinary":
                 case "varchar":
                     // For these types MaxLength goes in unchanged, and -1 is rendered as max.
-                    realSystemMeaning = "{0}({1})".FormatWith(st.Name, t.MaxLength == -1 ? "max" : t.MaxLength.ToString());
+                    declaration = "{0}({1})".FormatWith(st.Name, t.MaxLength == -1 ? "max" : t.MaxLength.ToString());
                     break;
                 case "datetime2":
                     // MaxLength counts bytes; the fractional seconds precision is the scale.
-                    realSystemMeaning = "{0}({1})".FormatWith(st.Name, t.Scale);
+                    declaration = "{0}({1})".FormatWith(st.Name, t.Scale);
                     break;
                 case "decimal":
                 case "numeric":
-                    realSystemMeaning = "{0}({1},{2})".FormatWith(st.Name, t.Precision, t.Scale);
+                    declaration = "{0}({1},{2})".FormatWith(st.Name, t.Precision, t.Scale);
                     break;
 
                 default:
-                    realSystemMeaning = st.Name;
+                    declaration = st.Name;
                     break;
             }
 
             // IsNullable is a nullable value, and reading Value throws if the catalog gave none.
-            return "CREATE TYPE [{0}] FROM {1} {2};".FormatWith(t.Name, realSystemMeaning, (t.IsNullable.Value ? "NULL" : "NOT NULL"));
+            return "CREATE TYPE [{0}] FROM {1} {2};".FormatWith(t.Name, declaration, (t.IsNullable.Value ? "NULL" : "NOT NULL"));
         }
         public static string GetDeclaration(this Column c)
         {
@@ -86,26 +86,26 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
             {
 
 
-                string realSystemMeaning;
+                string declaration;
 
                 switch (c.Type.Name)
                 {
                     case "nvarchar":
                     case "nchar":
-                        realSystemMeaning = "{0}({1})".FormatWith(c.Type.Name, c.MaxLength == -1 ? "max" : (c.MaxLength / 2).ToString());
+                        declaration = "{0}({1})".FormatWith(c.Type.Name, c.MaxLength == -1 ? "max" : (c.MaxLength / 2).ToString());
                         break;
                     case "binary":
                     case "char":
                     case "varbinary":
                     case "varchar":
-                        realSystemMeaning = "{0}({1})".FormatWith(c.Type.Name, c.MaxLength == -1 ? "max" : c.MaxLength.ToString());
+                        declaration = "{0}({1})".FormatWith(c.Type.Name, c.MaxLength == -1 ? "max" : c.MaxLength.ToString());
                         break;
                     case "datetime2":
-                        realSystemMeaning = "{0}({1})".FormatWith(c.Type.Name, c.Scale);
+                        declaration = "{0}({1})".FormatWith(c.Type.Name, c.Scale);
                         break;
                     case "decimal":
                     case "numeric":
-                        realSystemMeaning = "{0}({1},{2})".FormatWith(c.Type.Name, c.Precision, c.Scale);
+                        declaration = "{0}({1},{2})".FormatWith(c.Type.Name, c.Precision, c.Scale);
                         break;
                     case "float":
                     case "real":
@@ -132,19 +132,19 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                     case "tinyint":
                     case "uniqueidentifier":
                     case "xml":
-                        realSystemMeaning = c.Type.Name;
+                        declaration = c.Type.Name;
                         break;
 
                     default:
                         // Type names outside the lists above, such as alias types, are bracketed
                         // as identifiers.
-                        realSystemMeaning = "[{0}]".FormatWith(c.Type.Name);
+                        declaration = "[{0}]".FormatWith(c.Type.Name);
                         break;
                 }
 
 
                 // Identity is emitted without seed or increment.
-                realSystemMeaning = "[{0}] {1}{2} {3}".FormatWith(c.Name, realSystemMeaning, c.IsIdentity ? " identity " : "", (c.IsNullable.Value ? "NULL" : "NOT NULL"));
+                declaration = "[{0}] {1}{2} {3}".FormatWith(c.Name, declaration, c.IsIdentity ? " identity " : "", (c.IsNullable.Value ? "NULL" : "NOT NULL"));
 
                 // A default is added only when the column points at a default object. System-named
                 // constraints are emitted unnamed, so the server names them again, while
@@ -152,13 +152,13 @@ namespace SqlAzureDump.SQLCatalogModel.DDLTemplates
                 if (c.DefaultObjectId.HasValue)
                 {
                     if (c.DefaultConstraint.IsSystemNamed)
-                        realSystemMeaning = "{0} default {1}".FormatWith(realSystemMeaning, c.DefaultConstraint.Definition);
+                        declaration = "{0} default {1}".FormatWith(declaration, c.DefaultConstraint.Definition);
                     else
-                        realSystemMeaning = "{0} constraint [{1}] default {2}".FormatWith(realSystemMeaning, c.DefaultConstraint.Name, c.DefaultConstraint.Definition);
+                        declaration = "{0} constraint [{1}] default {2}".FormatWith(declaration, c.DefaultConstraint.Name, c.DefaultConstraint.Definition);
                 }
 
 
-                return realSystemMeaning;
+                return declaration;
             }
         }
     }
